@@ -8,6 +8,7 @@ public class Ads : MonoBehaviour {
     public AndroidJavaObject iaInstance;
 
     public bool once = true;
+    public static bool hide_admob;
 
 
     void Start() {
