@@ -12,9 +12,12 @@ public static class Program {
 		while(!Engine.quit && (line = Console.ReadLine()) != null) Command(line);
 	}
 
+	// A fresh run: time running, no finger down.
 	public static void Start() {
 		Engine.build = Scenes.Build;
 		Engine.quit = false;
+		Time.timeScale = 1;
+		Input.fingerDown = false;
 		Application.LoadLevel(1);
 		Run(1);
 	}

@@ -335,6 +335,7 @@ public class hud : MonoBehaviour {
 				if(GUI.Button(new Rect(Screen.width / 2 - 200, Screen.height / 2 + 100, 100, 100),"", quit_gui)) 
 				{
 					Application.LoadLevel (1);
+					Time.timeScale = 1;
 				}
 			}
 		}

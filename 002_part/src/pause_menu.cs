@@ -92,6 +92,7 @@ public class pause_menu : MonoBehaviour {
 			if(GUI.Button(new Rect(Screen.width / 2 - 200, Screen.height / 2 + 100, 100, 100),"", quit_gui)) 
 			{
 				Application.LoadLevel (1);
+				Time.timeScale = 1;
 			}
 		}
 	}
