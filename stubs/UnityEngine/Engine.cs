@@ -21,7 +21,7 @@ namespace UnityEngine {
 			return prefab;
 		}
 
-		public static void Load(int level) {
+		internal static void Load(int level) {
 			foreach(GameObject g in scene) g.dead = true;
 			scene.Clear();
 			coroutines.Clear();

@@ -88,8 +88,6 @@ namespace UnityEngine {
 		public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
 		public AudioSource audio { get { return GetComponent<AudioSource>(); } }
 		public GUIText guiText { get { return GetComponent<GUIText>(); } }
-		public Renderer renderer { get { return GetComponent<Renderer>(); } }
-		public Animation animation { get { return GetComponent<Animation>(); } }
 
 		public T GetComponent<T>() where T : Component {
 			return gameObject.GetComponent<T>();
