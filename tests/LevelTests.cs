@@ -195,7 +195,10 @@ public class LevelTests {
 		Assert.Equal(2, Play.CountDrawn("texture life_texture"));
 		Assert.True(Play.Find("shield").renderer.enabled);
 		Assert.Equal(new Vector3(2.5f, 0.1f, 0).ToString(), At("player").ToString());
-		Play.Run("wait 1");
+		Play.Run("wait 1", "hit player ball");
+		Assert.Equal(2, hud.lives);
+		Assert.True(Play.Find("shield").renderer.enabled);
+		Play.Run("wait 2");
 		Assert.False(Play.Find("shield").renderer.enabled);
 	}
 

@@ -121,7 +121,7 @@ public class Actions:MonoBehaviour
 			switch(weapon){
 				case 1: 	Instantiate(projectile1,projectilePosition,transform.rotation);
 							break;
-				case 2: 	Instantiate(projectile2,projectilePosition,new Quaternion(0,0,0,0));
+				case 2: 	Instantiate(projectile2,projectilePosition,Quaternion.identity);
 							break;
 				case 3: 	    Instantiate(projectile3,projectilePosition2,transform.rotation);
 								Instantiate(projectile3,projectilePosition3,transform.rotation);
@@ -229,7 +229,7 @@ public class Actions:MonoBehaviour
 		{
 			isInvincible = true;
 			isDead = false;
-			invincibility = Time.time;
+			invincibility = Time.time + 2f;
 		}
 	}
 }
