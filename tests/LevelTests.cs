@@ -69,11 +69,12 @@ public class LevelTests {
 		Play.Level(2);
 		Play.PickUp(2);
 		Play.Run("touch 1000 600", "release", "hit projectile ceiling");
-		Assert.Equal("idle_power2", Play.Find("arrow2").animation.clip);
+		Assert.Equal("fire_power2", Play.Find("arrow2").animation.clip);
 		Play.Run("wait 0.9");
 		Assert.Equal(1, Play.Count("projectile2(Clone)"));
 		Play.Run("wait 0.2");
 		Assert.Equal(0, Play.Count("projectile2(Clone)"));
+		Assert.Equal("idle_power2", Play.Find("arrow2").animation.clip);
 	}
 
 	[Theory]

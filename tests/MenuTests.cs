@@ -97,12 +97,21 @@ public class MenuTests {
 		Menu(0, "key escape");
 		Assert.True(Play.Drawn("button yes"));
 		Assert.True(Ads.hide_admob);
-		Play.Run("click 700 630", "wait 0.1");
+		Play.Run("click 700 350", "wait 0.1");
 		Assert.False(Play.Drawn("button no"));
 		Assert.False(Ads.hide_admob);
 		Assert.Equal(Quaternion.identity.ToString(), Rotation("reference"));
-		Assert.Contains("quit", Play.Run("key escape", "click 570 630"));
+		Assert.Contains("quit", Play.Run("key escape", "click 570 350"));
 		Assert.True(Engine.quit);
+	}
+
+	[Fact]
+	public void MenuPlayerTurnsIdleOnceAfterFourSeconds() {
+		Menu(0, "wait 4.1");
+		Assert.Equal("idle", Play.Find("player_menu").animation.clip);
+		Play.Find("player_menu").animation.clip = null;
+		Play.Run("wait 1");
+		Assert.Null(Play.Find("player_menu").animation.clip);
 	}
 
 	[Fact]

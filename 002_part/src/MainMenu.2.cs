@@ -10,6 +10,7 @@ public partial class MainMenu : MonoBehaviour
 	public bool show_chapters_screen, show_chapters_textures, show_exit;
 	public bool show_levels1_screen, show_levels2_screen, show_levels3_screen, show_levels1_textures, show_levels2_textures, show_levels3_textures;
 	public int i;
+	private bool player_animated;
 	public static bool mainmenu;
 
 	void Start(){

@@ -8,7 +8,10 @@ public partial class MainMenu : MonoBehaviour {
 	/// chain, so if more than one flag is true, more than one block draws in the same call.
 	/// </summary>
 	private void OnGUI() {
-		StartCoroutine(animate_player());
+		if(!player_animated) {
+			player_animated = true;
+			StartCoroutine(animate_player());
+		}
 
 		if(show_chapters_textures) {
 			// The chapter buttons form a row of three. Each is (Screen.width - 130) / 4 wide and
@@ -2793,11 +2796,11 @@ public partial class MainMenu : MonoBehaviour {
 		// Exit dialog, drawn over whatever screen is showing. Yes and No are 75×75 buttons 50px
 		// apart, straddling the horizontal center; at 1280 wide their x are 540 and 665.
 		if(show_exit) {
-			if(GUI.Button(new Rect(Screen.width / 2 - 100,Screen.width / 2 - 40,75,75),"",yes)) {
+			if(GUI.Button(new Rect(Screen.width / 2 - 100,Screen.height / 2 - 40,75,75),"",yes)) {
 				// Application.Quit does nothing in the editor.
 				Application.Quit();
 			}
-			if(GUI.Button(new Rect(Screen.width / 2 + 25,Screen.width / 2 - 40,75,75),"",no)) {
+			if(GUI.Button(new Rect(Screen.width / 2 + 25,Screen.height / 2 - 40,75,75),"",no)) {
 				// Dismissing turns the reference object +90°, the opposite sign of the grid and
 				// picker back paths.
 				GameObject.FindGameObjectWithTag("reference").transform.Rotate(new Vector3(0, 90, 0));

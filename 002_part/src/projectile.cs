@@ -3,6 +3,7 @@ using System.Collections;
 
 public class projectile : MonoBehaviour {
 	public bool stop;
+	private bool destroying;
 	// Use this for initialization
 	void Start () {
 		stop = false;
@@ -16,9 +17,9 @@ public class projectile : MonoBehaviour {
 		{
 			// Moves a fixed 0.2 units per frame, so speed depends on frame rate.
 			transform.Translate(Vector3.up * 0.2f);
-		} else {
-			// Started again every frame while stopped; the first one to finish destroys the
-			// projectile.
+		} else if(!destroying) {
+			// Started once, on the first frame stopped.
+			destroying = true;
 			StartCoroutine(Destroy_projectile());
 		}
 	}
@@ -38,8 +39,8 @@ public class projectile : MonoBehaviour {
 	}
 	IEnumerator Destroy_projectile()
 	{
-		GameObject.FindWithTag("arrow2").animation.CrossFade("idle_power2");
 		yield return new WaitForSeconds (1f);
+		GameObject.FindWithTag("arrow2").animation.CrossFade("idle_power2");
 		Destroy (gameObject);
 	}
 }
