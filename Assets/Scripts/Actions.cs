@@ -160,9 +160,7 @@ public class Actions:MonoBehaviour
 
 		// disable character & shooting when level is cleared
 		if(hud.enemies_dead){
-			CharacterController pmove = (CharacterController)gameObject.GetComponent("CharacterController");
-
-			pmove.enabled = false;
+			gameObject.GetComponent<CharacterController>().enabled = false;
 		}
 
 

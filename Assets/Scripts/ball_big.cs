@@ -114,8 +114,7 @@ public class ball_big : MonoBehaviour
 			powerups.position=transform.position;
 			if(powerup<=3)
 			{
-				powerups new_powerup = GameObject.FindWithTag ("MainCamera").gameObject.GetComponent<powerups>();
-				new_powerup.Shuffle();				
+				GameObject.FindWithTag ("MainCamera").GetComponent<powerups>().Shuffle();
 			}
 		}
 		// A box split awards no points, leaves the box in place and rolls no power-up.

@@ -103,8 +103,7 @@ public class ball_big_1eye : MonoBehaviour
 			powerups.position=transform.position;
 			if(powerup<=3)
 			{
-				powerups new_powerup = GameObject.FindWithTag ("MainCamera").gameObject.GetComponent<powerups>();
-				new_powerup.Shuffle();				
+				GameObject.FindWithTag ("MainCamera").GetComponent<powerups>().Shuffle();
 			}
 		}
 		if(collision.gameObject.tag=="PangyBox")

@@ -115,8 +115,7 @@ public class ball_big_3eyes : MonoBehaviour
 			powerups.position=transform.position;
 			if(powerup<=3)
 			{
-				powerups new_powerup = GameObject.FindWithTag ("MainCamera").gameObject.GetComponent<powerups>();
-				new_powerup.Shuffle();			
+				GameObject.FindWithTag ("MainCamera").GetComponent<powerups>().Shuffle();
 			}
 		}
 		// A box split spawns the same three children but awards no score and rolls no power-up.

@@ -99,8 +99,7 @@ public class ball_small : MonoBehaviour {
 			powerups.position = transform.position;
 			if(powerup <= 3)
 			{
-				var powerupscript = GameObject.FindWithTag ("MainCamera").gameObject.GetComponent<powerups>();
-				powerupscript.Shuffle ();
+				GameObject.FindWithTag ("MainCamera").GetComponent<powerups>().Shuffle ();
 			}
 		}
 		// A PangyBox hit kills the ball without scoring, a combo or a drop.

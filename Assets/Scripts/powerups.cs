@@ -21,21 +21,17 @@ public class powerups : MonoBehaviour {
 		shuffle = Random.Range(1, 5);
 		switch(shuffle){
 		case 1:
-			GameObject effect = (GameObject)powerup1;
 			// Spawns at the shared position last set by the ball that died.
-			Instantiate(effect, position, Quaternion.identity);
+			Instantiate(powerup1, position, Quaternion.identity);
 			break;
 		case 2:
-			GameObject effect2 = (GameObject)powerup2;
-			Instantiate(effect2, position, Quaternion.identity);
+			Instantiate(powerup2, position, Quaternion.identity);
 			break;
 		case 3:
-			GameObject effect3 = (GameObject)powerup3;
-			Instantiate(effect3, position, Quaternion.identity);
+			Instantiate(powerup3, position, Quaternion.identity);
 			break;
 		case 4:
-			GameObject effect4 = (GameObject)powerup4;
-			Instantiate(effect4, position, Quaternion.identity);
+			Instantiate(powerup4, position, Quaternion.identity);
 			break;
 		}
 	}

@@ -112,8 +112,7 @@ public class spaceship : MonoBehaviour {
 				// Set before Shuffle so the power-up appears where the ship died.
 				powerups.position = transform.position;
 				if(powerup <= 3){
-					powerups obj=GameObject.FindWithTag("MainCamera").gameObject.GetComponent<powerups>();
-					obj.Shuffle();
+					GameObject.FindWithTag("MainCamera").GetComponent<powerups>().Shuffle();
 				}
 				
 

@@ -43,7 +43,6 @@ namespace UnityEngine {
 		}
 
 		public Transform transform { get { return GetComponent<Transform>(); } }
-		public GameObject gameObject { get { return this; } }
 		public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
 		public Renderer renderer { get { return GetComponent<Renderer>(); } }
 		public Animation animation { get { return GetComponent<Animation>(); } }
@@ -51,10 +50,6 @@ namespace UnityEngine {
 		public T GetComponent<T>() where T : Component {
 			foreach(Component c in components) if(c is T) return (T)c;
 			return null;
-		}
-
-		public Component GetComponent(string type) {
-			return components.Find(c => c.GetType().Name == type);
 		}
 
 		public T AddComponent<T>() where T : Component, new() {
@@ -91,10 +86,6 @@ namespace UnityEngine {
 
 		public T GetComponent<T>() where T : Component {
 			return gameObject.GetComponent<T>();
-		}
-
-		public Component GetComponent(string type) {
-			return gameObject.GetComponent(type);
 		}
 
 		internal virtual Component Copy() {
