@@ -40,13 +40,13 @@ public partial class MainMenu : MonoBehaviour
 	void Share(){
 		AndroidJNI.AttachCurrentThread();
 		
-		IntPtr _class = AndroidJNI.FindClass("com/unity3d/player/UnityPlayer");
-		IntPtr _playerActivity = AndroidJNI.GetStaticFieldID(_class, "currentActivity", "Landroid/app/Activity;");
-		IntPtr _activity = AndroidJNI.GetStaticObjectField(_class, _playerActivity);
+		IntPtr _playerClass = AndroidJNI.FindClass("com/unity3d/player/UnityPlayer");
+		IntPtr _activityFieldID = AndroidJNI.GetStaticFieldID(_playerClass, "currentActivity", "Landroid/app/Activity;");
+		IntPtr _activity = AndroidJNI.GetStaticObjectField(_playerClass, _activityFieldID);
 		
-		IntPtr _class_ = AndroidJNI.FindClass("com/PririNex/PangyMaster/PangyMasterActivity");
-		IntPtr _methodID = AndroidJNI.GetMethodID(_class_, "Share", "()V");
-        if(AndroidJNI.IsInstanceOf(_activity, _class_))
+		IntPtr _activityClass = AndroidJNI.FindClass("com/PririNex/PangyMaster/PangyMasterActivity");
+		IntPtr _methodID = AndroidJNI.GetMethodID(_activityClass, "Share", "()V");
+        if(AndroidJNI.IsInstanceOf(_activity, _activityClass))
         {
             // The signature "()V" takes no arguments, so the one-element array is never read.
             jvalue[] parameters = new jvalue[1];

@@ -156,7 +156,7 @@ public class hud : MonoBehaviour {
 	
 	void OnGUI(){
 		GUI.depth = 1;
-		int x = 0;
+		int life_y = 0;
 		switch(weapon){
 		case 1:
 			GUI.DrawTexture(new Rect(Screen.width / 2 - 100,Screen.height - 70, 60, 70), powerup1_texture);
@@ -174,9 +174,9 @@ public class hud : MonoBehaviour {
 		GUI.DrawTexture(new Rect(10,10,100,50), lives_texture);
 		GUI.Box(new Rect(Screen.width / 2, Screen.height - 50,300,30),score.ToString() + " Pts", score_gui);
 		// One life icon per remaining life, stacked down 65 pixels each.
-		for(int y = 0; y < lives; y++){
-			GUI.DrawTexture(new Rect(20,60 + x,65,65), life_texture);
-			x = x + 65;
+		for(int life = 0; life < lives; life++){
+			GUI.DrawTexture(new Rect(20,60 + life_y,65,65), life_texture);
+			life_y = life_y + 65;
 		}
 		//Pause Button
 		if(!enemies_dead && !isPause && !player_dead)

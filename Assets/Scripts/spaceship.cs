@@ -78,18 +78,18 @@ public class spaceship : MonoBehaviour {
 				Destroy (gameObject);
 				Destroy (collision.gameObject);
 				Instantiate ( particles, transform.position, transform.rotation);
-				GameObject one, two, three;
+				GameObject new_ball1, new_ball2, text;
 				// The two balls spawn a third of the ship's width either side of its centre, e.g.
 				// ±1 for a scale of 3.
 				Vector3 position1 = new Vector3(transform.position.x + transform.localScale.x/3, transform.position.y, transform.position.z);
 				Vector3 position2 = new Vector3(transform.position.x - transform.localScale.x/3, transform.position.y, transform.position.z);
-				one = Instantiate (ball1, position1, new Quaternion(0, 180, 0, 0)) as GameObject; 
-				two = Instantiate (ball2, position2, new Quaternion(0, 180, 0, 0)) as GameObject;
-				three = Instantiate (points, transform.position, new Quaternion(0, 0, 0, 0 )) as GameObject;
-				one.rigidbody.AddForce (Vector3.up * 100);
-				two.rigidbody.AddForce (Vector3.up * 100);
-				one.rigidbody.AddForce (Vector3.right * 100);
-				two.rigidbody.AddForce (Vector3.left * 100);
+				new_ball1 = Instantiate (ball1, position1, new Quaternion(0, 180, 0, 0)) as GameObject; 
+				new_ball2 = Instantiate (ball2, position2, new Quaternion(0, 180, 0, 0)) as GameObject;
+				text = Instantiate (points, transform.position, new Quaternion(0, 0, 0, 0 )) as GameObject;
+				new_ball1.rigidbody.AddForce (Vector3.up * 100);
+				new_ball2.rigidbody.AddForce (Vector3.up * 100);
+				new_ball1.rigidbody.AddForce (Vector3.right * 100);
+				new_ball2.rigidbody.AddForce (Vector3.left * 100);
 				
 				// A kill inside the 5 s combo window adds 1 to the combo before scoring 1000 ×
 				// combo, e.g. combo 2 gives 2000. Outside the window, a new window opens and the
@@ -97,12 +97,12 @@ public class spaceship : MonoBehaviour {
 				if(hud.combo_time > Time.time){ 
 					hud.combo++;
 					hud.score += 10 * 100 * hud.combo;
-					three.GetComponent<TextMesh>().text = ((10 * 100) * hud.combo ).ToString();
+					text.GetComponent<TextMesh>().text = ((10 * 100) * hud.combo ).ToString();
 				}
 				else{
 					hud.combo_time = Time.time + 5;
 					hud.score += 10 * 100 * hud.combo;
-					three.GetComponent<TextMesh>().text = ((10 * 100) * hud.combo ).ToString();
+					text.GetComponent<TextMesh>().text = ((10 * 100) * hud.combo ).ToString();
 				}
 				
 				// The integer Range excludes 20, so values run 0 to 19, and 0 to 3 gives a 4 in 20
@@ -121,8 +121,8 @@ public class spaceship : MonoBehaviour {
 				Destroy (collision.gameObject);
 				Instantiate ( particles, transform.position, transform.rotation);
 				Instantiate (ball1, transform.position, new Quaternion(0, 180, 0, 0));
-				GameObject obj3;
-				obj3 = Instantiate (points, transform.position, new Quaternion(0, 0, 0, 0 )) as GameObject;
+				GameObject text;
+				text = Instantiate (points, transform.position, new Quaternion(0, 0, 0, 0 )) as GameObject;
 				
 				
 				if(hud.combo_time > Time.time){ 
@@ -130,12 +130,12 @@ public class spaceship : MonoBehaviour {
 					// combo.
 					hud.combo = hud.combo + 2;
 					hud.score += 10 * 50 * hud.combo;
-					obj3.GetComponent<TextMesh>().text = ((50 * 10) * hud.combo ).ToString();
+					text.GetComponent<TextMesh>().text = ((50 * 10) * hud.combo ).ToString();
 				}
 				else{
 					hud.combo_time = Time.time + 5;
 					hud.score += 10 * 50 * hud.combo;
-					obj3.GetComponent<TextMesh>().text = ((50 * 10) * hud.combo ).ToString();
+					text.GetComponent<TextMesh>().text = ((50 * 10) * hud.combo ).ToString();
 				}
 				
 			}
