@@ -2,12 +2,12 @@ using UnityEngine;
 using System.Collections;
 
 public class lost_text : MonoBehaviour {
-	private int random;
+	private int message;
 	// Use this for initialization
 	void Start () {
 		// Range(1, 4) returns 1 to 3, so case 4 is never picked.
-		random = Random.Range (1,4);
-		switch(random){
+		message = Random.Range (1,4);
+		switch(message){
 		case 1:
 		guiText.text = "Awww... You Lost !";
 			break;

@@ -2,17 +2,17 @@ using UnityEngine;
 using System.Collections;
 
 public class points_text : MonoBehaviour {
-	private float random;
+	private float rise_speed;
 	// Use this for initialization
 	void Start () {
 		// Each points label rises at its own random speed between 0.1 and 0.5.
-		random = Random.Range(0.1f, 0.5f);
+		rise_speed = Random.Range(0.1f, 0.5f);
 		transform.localScale = new Vector3(0.09f, 0.09f, 1f);
 	}
 	
 	// Update is called once per frame
 	void Update () {
-		transform.Translate(new Vector3(0, random, 0) * Time.deltaTime);
+		transform.Translate(new Vector3(0, rise_speed, 0) * Time.deltaTime);
 		// Coroutines start every frame, but the earliest Wait destroys the object after one
 		// second.
 		StartCoroutine (changeColor());

@@ -3,21 +3,21 @@ using System.Collections;
 
 public class win_text : MonoBehaviour {
 	
-	int random;
+	int message;
 	// Use this for initialization
 	void Start () {
 		// The integer Range excludes 5, so each of the four messages is equally likely.
-		random = Random.Range (1,5);
-		if(random == 1){
+		message = Random.Range (1,5);
+		if(message == 1){
 			guiText.text = "YOU WON !";
 		}
-		else if(random == 2){
+		else if(message == 2){
 			guiText.text = "YOU'RE AWESOME !";
 		}
-		else if(random == 3){
+		else if(message == 3){
 			guiText.text = "YOU'RE AMAZING !";
 		}
-		else if(random ==4){
+		else if(message ==4){
 			guiText.text = "YOU ROCK !";
 		}
 		
